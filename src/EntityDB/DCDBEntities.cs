@@ -2,6 +2,7 @@ namespace EntityDB
 {
     using System.Data.Entity;
     using System.Data.Entity.Infrastructure;
+    using System.Data.Entity.ModelConfiguration.Conventions;
     
     public class DCDBEntities : DbContext
     {
@@ -12,7 +13,10 @@ namespace EntityDB
     
         protected override void OnModelCreating(DbModelBuilder modelBuilder)
         {
-            throw new UnintentionalCodeFirstException();
+            modelBuilder.Conventions.Remove<PluralizingTableNameConvention>();
+            modelBuilder.Properties<int>().Where(p => p.Name == "AutoID").Configure(p => p.IsKey());
+            modelBuilder.Entity<SubBody>().HasKey(e => e.PositionID);
+            modelBuilder.Entity<GroupHuyetLink>().HasKey(e => e.LinkID);
         }
     
         public virtual DbSet<GroupHuyet> GroupHuyets { get; set; }

@@ -1,0 +1,8 @@
+namespace EntityDB
+{
+    public class Body
+    {
+        public int AutoID { get; set; }
+        public string Description { get; set; }
+    }
+}
