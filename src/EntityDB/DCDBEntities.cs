@@ -1,7 +1,6 @@
 namespace EntityDB
 {
     using System.Data.Entity;
-    using System.Data.Entity.Infrastructure;
     using System.Data.Entity.ModelConfiguration.Conventions;
     
     public class DCDBEntities : DbContext
